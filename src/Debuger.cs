@@ -1,0 +1,58 @@
+using UnityEngine;
+using System;
+using System.IO;
+
+public class Debuger
+{
+	public static bool s_log_close = false;
+	public static bool s_logwarning_close = false;
+	public static bool s_logerror_close = false;
+	/// <summary>
+	/// When false, all three levels go to the same file without any level marker.
+	/// </summary>
+	public static bool s_log_console = true;//log 输出到Console 还是 文件
+
+	public static void Log(System.Object val)
+	{
+		if (s_log_close) {
+			return;
+		}
+		if (!s_log_console) {
+			SaveLog (val);
+		} else {
+			// A null val throws here and in SaveLog.
+			Debug.Log (val.ToString ());
+		}
+	}
+	public static void LogWarning(System.Object val)
+	{
+		if (s_logwarning_close) {
+			return;
+		}
+		if (!s_log_console) {
+			SaveLog (val);
+		} else {
+			Debug.LogWarning (val.ToString());
+		}
+	}
+	public static void LogError(System.Object val)
+	{
+		if (s_logerror_close) {
+			return;
+		}
+		if (!s_log_console) {
+			SaveLog (val);
+		} else {
+			Debug.LogError (val.ToString());
+		}
+	}
+	
+	private static void SaveLog(System.Object val)
+	{
+		// Opens, appends one line and closes on every call, so the file never stays locked; each
+		// message costs a file open. The timestamp is seconds since startup.
+		StreamWriter s_file = new StreamWriter(Application.persistentDataPath + "/console.log", true);
+		s_file.WriteLine("["+Time.realtimeSinceStartup+"]  "+ val.ToString());
+		s_file.Close();
+	}	
+}
