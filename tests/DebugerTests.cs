@@ -1,0 +1,51 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class DebugerTests
+{
+	StringWriter console = new StringWriter();
+
+	public DebugerTests()
+	{
+		Console.SetOut(console);
+		Debuger.s_log_close = Debuger.s_logwarning_close = Debuger.s_logerror_close = false;
+		Debuger.s_log_console = true;
+	}
+
+	void LogAll()
+	{
+		Debuger.Log("a");
+		Debuger.LogWarning("b");
+		Debuger.LogError("c");
+	}
+
+	[Fact]
+	public void LevelsReachConsole()
+	{
+		LogAll();
+		Assert.Equal("a\nWarning: b\nError: c\n", console.ToString());
+	}
+
+	[Fact]
+	public void CloseFlagsSilenceOwnLevel()
+	{
+		Debuger.s_log_close = true;
+		LogAll();
+		Debuger.s_logwarning_close = true;
+		LogAll();
+		Debuger.s_logerror_close = true;
+		LogAll();
+		Assert.Equal("Warning: b\nError: c\nError: c\n", console.ToString());
+	}
+
+	[Fact]
+	public void FileModeAppendsTimedLines()
+	{
+		File.Delete("console.log");
+		Debuger.s_log_console = false;
+		LogAll();
+		Assert.Empty(console.ToString());
+		Assert.Matches(@"^\[[\d.]+\]  a\n\[[\d.]+\]  b\n\[[\d.]+\]  c\n$", File.ReadAllText("console.log"));
+	}
+}
