@@ -20,8 +20,7 @@ public class Debuger
 		if (!s_log_console) {
 			SaveLog (val);
 		} else {
-			// A null val throws here and in SaveLog.
-			Debug.Log (val.ToString ());
+			Debug.Log (val);
 		}
 	}
 	public static void LogWarning(System.Object val)
@@ -32,7 +31,7 @@ public class Debuger
 		if (!s_log_console) {
 			SaveLog (val);
 		} else {
-			Debug.LogWarning (val.ToString());
+			Debug.LogWarning (val);
 		}
 	}
 	public static void LogError(System.Object val)
@@ -43,7 +42,7 @@ public class Debuger
 		if (!s_log_console) {
 			SaveLog (val);
 		} else {
-			Debug.LogError (val.ToString());
+			Debug.LogError (val);
 		}
 	}
 	
@@ -52,7 +51,10 @@ public class Debuger
 		// Opens, appends one line and closes on every call, so the file never stays locked; each
 		// message costs a file open. The timestamp is seconds since startup.
 		StreamWriter s_file = new StreamWriter(Application.persistentDataPath + "/console.log", true);
-		s_file.WriteLine("["+Time.realtimeSinceStartup+"]  "+ val.ToString());
-		s_file.Close();
+		try {
+			s_file.WriteLine("["+Time.realtimeSinceStartup+"]  "+ val);
+		} finally {
+			s_file.Close();
+		}
 	}	
 }

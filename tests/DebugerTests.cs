@@ -24,7 +24,8 @@ public class DebugerTests
 	public void LevelsReachConsole()
 	{
 		LogAll();
-		Assert.Equal("a\nWarning: b\nError: c\n", console.ToString());
+		Debuger.Log(null);
+		Assert.Equal("a\nWarning: b\nError: c\n\n", console.ToString());
 	}
 
 	[Fact]
@@ -45,7 +46,8 @@ public class DebugerTests
 		File.Delete("console.log");
 		Debuger.s_log_console = false;
 		LogAll();
+		Debuger.Log(null);
 		Assert.Empty(console.ToString());
-		Assert.Matches(@"^\[[\d.]+\]  a\n\[[\d.]+\]  b\n\[[\d.]+\]  c\n$", File.ReadAllText("console.log"));
+		Assert.Matches(@"^\[[\d.]+\]  a\n\[[\d.]+\]  b\n\[[\d.]+\]  c\n\[[\d.]+\]  \n$", File.ReadAllText("console.log"));
 	}
 }
