@@ -50,11 +50,11 @@ public class Debuger
 	{
 		// Opens, appends one line and closes on every call, so the file never stays locked; each
 		// message costs a file open. The timestamp is seconds since startup.
-		StreamWriter s_file = new StreamWriter(Application.persistentDataPath + "/console.log", true);
+		StreamWriter file = new StreamWriter(Application.persistentDataPath + "/console.log", true);
 		try {
-			s_file.WriteLine("["+Time.realtimeSinceStartup+"]  "+ val);
+			file.WriteLine("["+Time.realtimeSinceStartup+"]  "+ val);
 		} finally {
-			s_file.Close();
+			file.Close();
 		}
 	}	
 }
